@@ -40,9 +40,8 @@ namespace win_installer
             var dic = new Dictionary<string, string>();
             foreach (var line in lines)
             {
-                // A line without ": " makes key_value[1] throw, and any text after a second ": "
-                // is dropped.
-                var key_value = line.Split(new string[] { ": "}, StringSplitOptions.None);
+                // A line without ": " makes key_value[1] throw.
+                var key_value = line.Split(new string[] { ": "}, 2, StringSplitOptions.None);
                 // A repeated key throws here.
                 dic.Add(key_value[0], key_value[1]);
             }

@@ -23,7 +23,7 @@ namespace win_installer
 
             InstallerSetup.Start();
 
-            Assert.Equal("Acme pro Modeler 1.0.0", title);
+            Assert.Equal("Acme: Tools pro Modeler 1.0.0", title);
             Assert.Equal(CultureInfo.InvariantCulture, CultureInfo.CurrentCulture);
         }
     }
